@@ -6,8 +6,8 @@ namespace com.torroria.InteropForms
     using Microsoft.VisualBasic.CompilerServices;
     using com.torroria.InteropForms.My;
 
-    using PdfSharp.Drawing;
-    using PdfSharp.Pdf;
+    using PdfSharpCore.Drawing;
+    using PdfSharpCore.Pdf;
 
     using System.Drawing;
     using System.IO;
@@ -92,7 +92,7 @@ namespace com.torroria.InteropForms
 
         public void setColor(int color)
         {
-            brush = new XSolidBrush(XColor.FromArgb((ColorTranslator.FromWin32(color))));
+            brush = new XSolidBrush(XColor.FromArgb(ColorTranslator.FromWin32(color).ToArgb()));
         }
         #endregion
 
@@ -131,7 +131,7 @@ namespace com.torroria.InteropForms
 
         public void drawLine(int x1, int y1, int x2, int y2, int color)
         {
-            gfx.DrawLine(new XPen(XColor.FromArgb((ColorTranslator.FromWin32(color)))), x1, y1, x2, y2);
+            gfx.DrawLine(new XPen(XColor.FromArgb(ColorTranslator.FromWin32(color).ToArgb())), x1, y1, x2, y2);
         }
 
         public void drawImageFromFile(string file, int x, int y, int width, int height)
