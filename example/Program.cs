@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using com.torroria.domain;
+using com.torroria.optimization;
 
 namespace com.torroria.example
 {
     /// <summary>
-    /// Does the VB6 host's part: opens the settings, exports a table to Excel and a page to PDF.
+    /// Does the VB6 host's part: opens the settings, formulates a feed, exports the formula to Excel and PDF.
     /// </summary>
     public class Program
     {
@@ -16,7 +20,32 @@ namespace com.torroria.example
             cSettings settings = new cSettings();
             settings.Init(Path.Combine(folder, "settings.json"));
             string title = com.torroria.UIHelper.StringsVB6._formula_de_fabrico;
-            string[,] linhas = { { "Milho", "600" }, { "Soja", "300" }, { "Trigo", "100" } };
+
+            Nutriente proteina = new Nutriente { Id = "PB", Unidade = "%" };
+            Dictionary<string, string> nomes = new Dictionary<string, string> { { "1", "Milho" }, { "2", "Soja" }, { "3", "Trigo" } };
+            Problema problema = new Problema
+            {
+                Id = "1",
+                Lote = 1000,
+                Precos = new PrecosLista { Unit = "Tonne", Precos = { { "1", 200 }, { "2", 400 }, { "3", 300 } } },
+                Ofertas =
+                {
+                    new Oferta { MateriaPrima = new MateriaPrima { Id = "1", Nutrientes = { { proteina, 10 } } } },
+                    new Oferta { MateriaPrima = new MateriaPrima { Id = "2", Nutrientes = { { proteina, 50 } } }, Max = 150 },
+                    new Oferta { MateriaPrima = new MateriaPrima { Id = "3", Nutrientes = { { proteina, 20 } } } }
+                },
+                Restricoes = { new Restricao { Nutriente = proteina, Unidade = "%", Min = 18, Max = 20 } }
+            };
+            Solucao solucao = Solver.Solve(problema);
+            Console.WriteLine("{0}: {1}, custo {2:0.00}", title, solucao.Status, solucao.CustoTotal);
+            string[,] linhas = new string[solucao.MateriasPrimas.Count(), 2];
+            int linha = 0;
+            foreach (MateriaPrimaInfo mp in solucao.MateriasPrimas)
+            {
+                linhas[linha, 0] = nomes[mp.MateriaPrima.Id];
+                linhas[linha++, 1] = mp.Quantidade.ToString("0.##");
+                Console.WriteLine("  {0,-8} {1,10:0.##} kg", nomes[mp.MateriaPrima.Id], mp.Quantidade);
+            }
 
             Excel2 excel = new Excel2();
             excel.init(Excel2.Excel_Type.XLSX);
@@ -28,9 +57,9 @@ namespace com.torroria.example
             for (int i = 0; i < linhas.GetLength(0); i++)
             {
                 excel.SetCellValue(i + 2, 1, linhas[i, 0]);
-                excel.SetCellValueNumeric(i + 2, 2, double.Parse(linhas[i, 1]), number);
+                excel.SetCellValueNumeric(i + 2, 2, double.Parse(linhas[i, 1], System.Globalization.CultureInfo.CurrentCulture), number);
             }
-            excel.AddBorder("A2:B4");
+            excel.AddBorder("A2:B" + (linhas.GetLength(0) + 1));
             excel.SetColumnWidth(1, 20);
             string xlsx = Path.Combine(folder, "formula.xlsx");
             excel.SaveAs(xlsx);
@@ -56,7 +85,7 @@ namespace com.torroria.example
             settings.add("data", DateTime.UtcNow);
             settings.save();
 
-            Console.WriteLine("{0}: {1}", title, xlsx);
+            Console.WriteLine("XLSX: {0}", xlsx);
             Console.WriteLine("PDF: {0}", pdfFile);
             Console.WriteLine("Settings: {0}", Path.Combine(folder, "settings.json"));
             return 0;
