@@ -152,6 +152,15 @@ namespace com.torroria.tests
         }
 
         [Fact]
+        public void NkLicenseManager_RefusesALicenceFileItWasNotGiven()
+        {
+            string file = Path.Combine(this.folder, "license.json");
+            File.WriteAllText(file, "{\"modules\": {\"formulacao\": true}, \"cliente\": \"Teste\"}");
+
+            Assert.False(new com.torroria.InteropForms.NkLicenseManager().LoadLicence(file));
+        }
+
+        [Fact]
         public void StringsVB6_ReadsTheDocumentedValue()
         {
             Assert.Equal("Movimentos de Matérias Primas", com.torroria.UIHelper.StringsVB6._movimentos_de_materias_primas);

@@ -12,7 +12,7 @@ namespace com.torroria.InteropForms
 {
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [ComVisible(true)]
-    public class NkLicenseManager
+    public partial class NkLicenseManager
     {
         private Dictionary<string, object> license;
 
@@ -78,7 +78,7 @@ namespace com.torroria.InteropForms
             {
                 if (!hasConnectivity)
                 {
-                    MessageBox.Show(StringsVB6.sem_conexao, "TorroRia", MessageBoxButton.OK, MessageBoxImage.Error);
+                    MessageBox.Show(UIHelper.StringsVB6.sem_conexao, "TorroRia", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
                 else
                 {
