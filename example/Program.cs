@@ -38,12 +38,9 @@ namespace com.torroria.example
             };
             Solucao solucao = Solver.Solve(problema);
             Console.WriteLine("{0}: {1}, custo {2:0.00}", title, solucao.Status, solucao.CustoTotal);
-            string[,] linhas = new string[solucao.MateriasPrimas.Count(), 2];
-            int linha = 0;
-            foreach (MateriaPrimaInfo mp in solucao.MateriasPrimas)
+            List<MateriaPrimaInfo> formula = solucao.MateriasPrimas.ToList();
+            foreach (MateriaPrimaInfo mp in formula)
             {
-                linhas[linha, 0] = nomes[mp.MateriaPrima.Id];
-                linhas[linha++, 1] = mp.Quantidade.ToString("0.##");
                 Console.WriteLine("  {0,-8} {1,10:0.##} kg", nomes[mp.MateriaPrima.Id], mp.Quantidade);
             }
 
@@ -54,12 +51,12 @@ namespace com.torroria.example
             short number = excel.CreateStyle(format: "0.00");
             excel.SetCellValue(1, 1, title, bold);
             excel.MergeCells("A1:B1");
-            for (int i = 0; i < linhas.GetLength(0); i++)
+            for (int i = 0; i < formula.Count; i++)
             {
-                excel.SetCellValue(i + 2, 1, linhas[i, 0]);
-                excel.SetCellValueNumeric(i + 2, 2, double.Parse(linhas[i, 1], System.Globalization.CultureInfo.CurrentCulture), number);
+                excel.SetCellValue(i + 2, 1, nomes[formula[i].MateriaPrima.Id]);
+                excel.SetCellValueNumeric(i + 2, 2, formula[i].Quantidade, number);
             }
-            excel.AddBorder("A2:B" + (linhas.GetLength(0) + 1));
+            excel.AddBorder("A2:B" + (formula.Count + 1));
             excel.SetColumnWidth(1, 20);
             string xlsx = Path.Combine(folder, "formula.xlsx");
             excel.SaveAs(xlsx);
@@ -69,11 +66,11 @@ namespace com.torroria.example
             pdf.drawString(title, 40, 40);
             pdf.setFont("Verdana", 11);
             int y = 80;
-            for (int i = 0; i < linhas.GetLength(0); i++)
+            foreach (MateriaPrimaInfo mp in formula)
             {
-                pdf.drawString(linhas[i, 0], 40, y);
-                pdf.drawString(linhas[i, 1] + " kg", 240, y);
-                y += pdf.textHeight(linhas[i, 0]) + 4;
+                pdf.drawString(nomes[mp.MateriaPrima.Id], 40, y);
+                pdf.drawString(mp.Quantidade.ToString("0.##") + " kg", 240, y);
+                y += pdf.textHeight(nomes[mp.MateriaPrima.Id]) + 4;
             }
             pdf.drawLine(40, y + 4, pdf.scaleWidth() - 40, y + 4, 0);
             string pdfFile = Path.Combine(folder, "formula.pdf");
