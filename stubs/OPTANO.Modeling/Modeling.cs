@@ -32,14 +32,11 @@ namespace OPTANO.Modeling.Optimization
     /// <summary>The configuration that the models built after it use.</summary>
     public class ModelScope
     {
-        public static ModelScope Current { get; private set; }
-
         public Configuration.Configuration Configuration { get; private set; }
 
         public ModelScope(Configuration.Configuration configuration)
         {
             this.Configuration = configuration;
-            Current = this;
         }
     }
 
