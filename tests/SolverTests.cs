@@ -76,6 +76,7 @@ namespace com.torroria.tests
         public void Solve_RelaxesAnInfeasibleProblemOnTheBrokenLimit()
         {
             Problema problema = this.Racao("1", 55);
+            problema.Restricoes.Add(new Restricao { Nutriente = this.fb, Unidade = "%", Max = 10 });
 
             Solucao solucao = Solver.Solve(problema, relax: true);
 
@@ -85,6 +86,8 @@ namespace com.torroria.tests
             Assert.Same(problema.Restricoes[0], proteina.Info.Restricao);
             Assert.All(solucao.Sensibilidades.Where(s => s != proteina), s => Assert.Equal(0, s.Relax));
             Assert.Equal(1000, Quantidade(solucao, this.soja), 6);
+            // fibre per kg of the formula, not of the formula plus the relax amounts
+            Assert.Equal(6, solucao.Sensibilidades.Single(s => s.Name == "NFB_ub").Result, 6);
         }
 
         [Fact]
@@ -102,6 +105,10 @@ namespace com.torroria.tests
             Problema p1 = this.Racao("1", 18);
             p1.PrevisaoFabrico = 2000;
             Problema p2 = this.Racao("2", 26);
+            MateriaPrima cevada = new MateriaPrima { Id = "4", Nutrientes = { { this.pb, 10 }, { this.fb, 1 } } };
+            this.precos.Precos["4"] = 900;
+            p1.Ofertas.Add(new Oferta { MateriaPrima = cevada });
+            p2.Ofertas.Add(new Oferta { MateriaPrima = cevada });
             ProblemaMulti multi = new ProblemaMulti
             {
                 Id = "M",
@@ -113,7 +120,8 @@ namespace com.torroria.tests
             SolucaoMulti solucao = Solver.Solve(multi);
 
             this.AssertFormula(solucao, 840, 1000, 400, 1600);
-            Assert.Equal(new[] { "1", "2", "3" }, solucao.MateriasPrimas.Select(mp => mp.MateriaPrima.Id));
+            Assert.Equal(new[] { "1", "2", "3", "4" }, solucao.MateriasPrimas.Select(mp => mp.MateriaPrima.Id));
+            Assert.All(solucao.MateriasPrimas.Single(mp => mp.MateriaPrima == cevada).ProblemaInfo, i => Assert.Equal(0, i.QuantidadePercentage));
             Assert.Equal(400, solucao.MateriasPrimas.Single(mp => mp.MateriaPrima == this.soja).Quantidade, 6);
             Assert.Equal(2000, solucao.Solucoes[0].Quantidade, 6);
             Assert.Equal(1000, solucao.Solucoes[1].Quantidade, 6);

@@ -188,7 +188,7 @@ namespace com.torroria.optimization
                         {
                             Problema = lpVar.Problema,
                             Quantidade = lpVar.Value,
-                            QuantidadePercentage = lpVar.Value / lpVars.Sum(v => v.Value),
+                            QuantidadePercentage = lpVars.Sum(v => v.Value) == 0 ? 0 : lpVar.Value / lpVars.Sum(v => v.Value),
                             QuantidadePercentageNoProblema = lpVar.Value / lpVar.Problema.PrevisaoFabrico,
                         }),
                         Custo = lpVars.Sum(v => v.Value * v.ObjCoef)
@@ -242,7 +242,7 @@ namespace com.torroria.optimization
             double[] vars = new double[lpsolve.get_Ncolumns(lp)];
             lpsolve.get_variables(lp, vars);
             OutRound(vars);
-            solution.Quantidade = vars.Sum();
+            solution.Quantidade = vars.Where((v, i) => model.GetVariable(lpsolve.get_col_name(lp, i + 1)) is VariableMateriaPrima).Sum();
             double[] sentivities = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp) + 1];
             lpsolve.get_dual_solution(lp, sentivities);
 
