@@ -36,6 +36,9 @@ namespace com.torroria.tests
             excel.MergeCells("A1:C1");
             excel.SetCellValueNumeric(2, 2, 1234.5);
             excel.AddBorder("A3:C5");
+            excel.AddBorder("A1:C1");
+            excel.MergeCells("D1:E1");
+            excel.SelectSheet(5, "Resumo");
             Assert.True(excel.SaveAs(file));
 
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -57,11 +60,16 @@ namespace com.torroria.tests
             {
                 ISheet sheet = new XSSFWorkbook(stream).GetSheetAt(1);
                 Assert.Equal("Formula", sheet.SheetName);
+                Assert.Equal("Sheet3", sheet.Workbook.GetSheetAt(2).SheetName);
+                Assert.Equal("Resumo", sheet.Workbook.GetSheetAt(4).SheetName);
                 Assert.Equal("A1:C1", sheet.GetMergedRegion(0).FormatAsString());
                 ICellStyle title = sheet.GetRow(0).GetCell(0).CellStyle;
                 Assert.True(sheet.Workbook.GetFontAt(title.FontIndex).IsBold);
                 Assert.Equal(HorizontalAlignment.Center, title.Alignment);
                 Assert.Equal("0.00", title.GetDataFormatString());
+                Assert.Equal(BorderStyle.Thin, title.BorderTop);
+                Assert.Equal(BorderStyle.Thin, title.BorderBottom);
+                Assert.Equal(HorizontalAlignment.General, sheet.GetRow(1).GetCell(1).CellStyle.Alignment);
                 ICellStyle corner = sheet.GetRow(2).GetCell(0).CellStyle;
                 Assert.Equal(BorderStyle.Thin, corner.BorderTop);
                 Assert.Equal(BorderStyle.Thin, corner.BorderLeft);
@@ -97,11 +105,25 @@ namespace com.torroria.tests
             com.torroria.InteropForms.Excel2 excel = new com.torroria.InteropForms.Excel2();
             excel.SelectSheet(1, "Folha");
             excel.SetCellValueNumeric(2, 3, 42, excel.CreateStyle(10, true));
+            excel.SetCellValue(3, 1, "Milho");
+            excel.MergeCells("A1:B1");
+            excel.AddBorder("C2:C2");
+            excel.SelectSheet(3, "Resumo");
             excel.SaveAs(file);
 
             com.torroria.InteropForms.Excel2 read = new com.torroria.InteropForms.Excel2();
             read.Load(file + ".xls");
             Assert.Equal("42", read.GetCellValue(2, 3));
+            using (FileStream stream = File.OpenRead(file + ".xls"))
+            {
+                IWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
+                Assert.Equal("Resumo", workbook.GetSheetAt(2).SheetName);
+                ICellStyle cell = workbook.GetSheetAt(0).GetRow(1).GetCell(2).CellStyle;
+                Assert.True(cell.GetFont(workbook).IsBold);
+                Assert.Equal(BorderStyle.Thin, cell.BorderTop);
+                Assert.Equal(BorderStyle.Thin, cell.BorderLeft);
+                Assert.Equal(HorizontalAlignment.General, workbook.GetSheetAt(0).GetRow(2).GetCell(0).CellStyle.Alignment);
+            }
         }
 
         [Fact]
@@ -110,6 +132,11 @@ namespace com.torroria.tests
             string file = Path.Combine(this.folder, "formula.pdf");
             com.torroria.InteropForms.PDFprinter pdf = new com.torroria.InteropForms.PDFprinter();
             pdf.begin();
+            int bold = pdf.textWidth("Formula");
+            pdf.setItalic(true);
+            Assert.True(pdf.textWidth("Formula") >= bold); // still bold
+            pdf.setBold(false);
+            Assert.True(pdf.textWidth("Formula") < bold);
             pdf.drawString("Formula", 40, 40);
             pdf.setColor(0x0000FF);
             pdf.drawLine(40, 70, pdf.scaleWidth() - 40, 70, 0);

@@ -48,13 +48,13 @@ namespace com.torroria.InteropForms
         {
             while (workbook.NumberOfSheets < index)
             {
-                if (!string.IsNullOrEmpty(name))
+                if (!string.IsNullOrEmpty(name) && workbook.NumberOfSheets == index - 1)
                 {
                     workbook.CreateSheet(name);
                 }
                 else
                 {
-                    workbook.CreateSheet("Sheet" + index);
+                    workbook.CreateSheet("Sheet" + (workbook.NumberOfSheets + 1));
                 }
             }
             sheet = workbook.GetSheetAt(index - 1);
@@ -124,10 +124,11 @@ namespace com.torroria.InteropForms
 
         #region Styles
 
-        private NPOI.SS.UserModel.ICellStyle CreateBorderStyle(bool top = false, bool bottom = false, bool left = false, bool right = false)
+        private NPOI.SS.UserModel.ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
         {
             NPOI.SS.UserModel.ICellStyle style;
             NPOI.SS.UserModel.ICellStyle _cellstyle = workbook.CreateCellStyle();
+            _cellstyle.CloneStyleFrom(getCell(row, column).CellStyle);
 
             if ((top))
             {
@@ -252,7 +253,9 @@ namespace com.torroria.InteropForms
         {
             NPOI.SS.Util.CellRangeAddress region = NPOI.SS.Util.CellRangeAddress.ValueOf(range); //D8:G8"
             sheet.AddMergedRegion(region);
-            NPOI.SS.UserModel.ICellStyle style = getCell(region.FirstRow, region.FirstColumn).CellStyle;
+            NPOI.SS.UserModel.ICellStyle style = workbook.CreateCellStyle();
+            style.CloneStyleFrom(getCell(region.FirstRow, region.FirstColumn).CellStyle);
+            getCell(region.FirstRow, region.FirstColumn).CellStyle = style;
             style.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
             style.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
             style.WrapText = true;
@@ -262,26 +265,26 @@ namespace com.torroria.InteropForms
         {
             NPOI.SS.Util.CellRangeAddress address = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
 
-            getCell(address.FirstRow, address.FirstColumn).CellStyle = CreateBorderStyle(top: true, left: true);
-            getCell(address.FirstRow, address.LastColumn).CellStyle = CreateBorderStyle(top: true, right: true);
+            getCell(address.FirstRow, address.FirstColumn).CellStyle = CreateBorderStyle(address.FirstRow, address.FirstColumn, top: true, left: true);
+            getCell(address.FirstRow, address.LastColumn).CellStyle = CreateBorderStyle(address.FirstRow, address.LastColumn, top: true, right: true);
 
             for (int i = address.FirstColumn + 1; i <= (address.LastColumn - 1); i++)
             {
-                getCell(address.FirstRow, i).CellStyle = CreateBorderStyle(top: true);
+                getCell(address.FirstRow, i).CellStyle = CreateBorderStyle(address.FirstRow, i, top: true);
             }
             for (int i = address.FirstRow + 1; i <= (address.LastRow - 1); i++)
             {
-                getCell(i, address.FirstColumn).CellStyle = CreateBorderStyle(left: true);
+                getCell(i, address.FirstColumn).CellStyle = CreateBorderStyle(i, address.FirstColumn, left: true);
             }
             for (int i = address.FirstRow + 1; i <= (address.LastRow - 1); i++)
             {
-                getCell(i, address.LastColumn).CellStyle = CreateBorderStyle(right: true);
+                getCell(i, address.LastColumn).CellStyle = CreateBorderStyle(i, address.LastColumn, right: true);
             }
-            getCell(address.LastRow, address.FirstColumn).CellStyle = CreateBorderStyle(bottom: true, left: true);
-            getCell(address.LastRow, address.LastColumn).CellStyle = CreateBorderStyle(bottom: true, right: true);
+            getCell(address.LastRow, address.FirstColumn).CellStyle = CreateBorderStyle(address.LastRow, address.FirstColumn, bottom: true, left: true);
+            getCell(address.LastRow, address.LastColumn).CellStyle = CreateBorderStyle(address.LastRow, address.LastColumn, bottom: true, right: true);
             for (int i = address.FirstColumn + 1; i <= (address.LastColumn - 1); i++)
             {
-                getCell(address.LastRow, i).CellStyle = CreateBorderStyle(bottom: true);
+                getCell(address.LastRow, i).CellStyle = CreateBorderStyle(address.LastRow, i, bottom: true);
             }
         }
         #endregion

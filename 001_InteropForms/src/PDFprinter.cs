@@ -63,23 +63,23 @@ namespace com.torroria.InteropForms
         public void setBold(bool enable)
         {
             if (enable)
-                font = new XFont(font.Name, font.Size, XFontStyle.Bold);
+                font = new XFont(font.Name, font.Size, font.Style | XFontStyle.Bold);
             else
-                font = new XFont(font.Name, font.Size, XFontStyle.Regular);
+                font = new XFont(font.Name, font.Size, font.Style & ~XFontStyle.Bold);
         }
         public void setItalic(bool enable)
         {
             if (enable)
-                font = new XFont(font.Name, font.Size, XFontStyle.Italic);
+                font = new XFont(font.Name, font.Size, font.Style | XFontStyle.Italic);
             else
-                font = new XFont(font.Name, font.Size, XFontStyle.Regular);
+                font = new XFont(font.Name, font.Size, font.Style & ~XFontStyle.Italic);
         }
         public void setUnderline(bool enable)
         {
             if (enable)
-                font = new XFont(font.Name, font.Size, XFontStyle.Underline);
+                font = new XFont(font.Name, font.Size, font.Style | XFontStyle.Underline);
             else
-                font = new XFont(font.Name, font.Size, XFontStyle.Regular);
+                font = new XFont(font.Name, font.Size, font.Style & ~XFontStyle.Underline);
         }
         public void setSize(int size)
         {

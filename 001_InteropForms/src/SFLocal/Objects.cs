@@ -427,6 +427,7 @@ public class Excel2
         {
             this.workbook = new NPOI.XSSF.UserModel.XSSFWorkbook(f);
         }
+        f.Close();
         this.wbFormat = this.workbook.CreateDataFormat();
         this.sheet = this.workbook.GetSheetAt(0);
     }
@@ -435,9 +436,9 @@ public class Excel2
     {
         while (this.workbook.NumberOfSheets < index)
         {
-            if (string.IsNullOrEmpty(name))
+            if (string.IsNullOrEmpty(name) || this.workbook.NumberOfSheets < index - 1)
             {
-                this.workbook.CreateSheet("Sheet" + index);
+                this.workbook.CreateSheet("Sheet" + (this.workbook.NumberOfSheets + 1));
             }
             else
             {
@@ -510,9 +511,10 @@ public class Excel2
         sss.ApplyFont(start, start + lenght, idx);
     }
 
-    private ICellStyle CreateBorderStyle(bool top = false, bool bottom = false, bool left = false, bool right = false)
+    private ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
     {
         ICellStyle style = this.workbook.CreateCellStyle();
+        style.CloneStyleFrom(this.getCell(row, column).CellStyle);
         if (top)
         {
             style.BorderTop = BorderStyle.Thin;
@@ -608,7 +610,9 @@ public class Excel2
     {
         var cellRange = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
         this.sheet.AddMergedRegionUnsafe(cellRange);
-        ICellStyle style = this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle;
+        ICellStyle style = this.workbook.CreateCellStyle();
+        style.CloneStyleFrom(this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle);
+        this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle = style;
         style.Alignment = HorizontalAlignment.Center;
         style.VerticalAlignment = VerticalAlignment.Center;
         style.WrapText = true;
@@ -617,27 +621,27 @@ public class Excel2
     public void AddBorder(string range)
     {
         var cellRange = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
-        this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(true, false, true, false);
-        this.getCell(cellRange.FirstRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(true, false, false, true);
+        this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, cellRange.FirstColumn, true, false, true, false);
+        this.getCell(cellRange.FirstRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, cellRange.LastColumn, true, false, false, true);
         for (int i = cellRange.FirstColumn + 1; i <= cellRange.LastColumn - 1; i++)
         {
-            this.getCell(cellRange.FirstRow, i).CellStyle = this.CreateBorderStyle(true, false, false, false);
+            this.getCell(cellRange.FirstRow, i).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, i, true, false, false, false);
         }
 
         for (int i = cellRange.FirstRow + 1; i <= cellRange.LastRow - 1; i++)
         {
-            this.getCell(i, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(false, false, true, false);
+            this.getCell(i, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(i, cellRange.FirstColumn, false, false, true, false);
         }
         for (int i = cellRange.FirstRow + 1; i <= cellRange.LastRow - 1; i++)
         {
-            this.getCell(i, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(false, false, false, true);
+            this.getCell(i, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(i, cellRange.LastColumn, false, false, false, true);
         }
 
-        this.getCell(cellRange.LastRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(false, true, true, false);
-        this.getCell(cellRange.LastRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(false, true, false, true);
+        this.getCell(cellRange.LastRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(cellRange.LastRow, cellRange.FirstColumn, false, true, true, false);
+        this.getCell(cellRange.LastRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(cellRange.LastRow, cellRange.LastColumn, false, true, false, true);
         for (int i = cellRange.FirstColumn + 1; i <= cellRange.LastColumn - 1; i++)
         {
-            this.getCell(cellRange.LastRow, i).CellStyle = this.CreateBorderStyle(false, true, false, false);
+            this.getCell(cellRange.LastRow, i).CellStyle = this.CreateBorderStyle(cellRange.LastRow, i, false, true, false, false);
         }
     }
 
