@@ -1,302 +1,285 @@
 using System;
-using System.Runtime.InteropServices;
-
-using com.torroria.InteropForms.My;
-
-using Microsoft.VisualBasic.CompilerServices;
-
-using System.IO;
-
 using NPOI.SS.UserModel;
-using NPOI.SS.Util;
-using NPOI.HSSF.UserModel;
+using System.Runtime.InteropServices;
+using com.torroria.InteropForms;
 
-namespace com.torroria.InteropForms
+[ClassInterface(ClassInterfaceType.AutoDual)]
+[ComVisible(true)]
+public class Excel2
 {
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class Excel2
+    public enum Excel_Type { XLS, XLSX };
+    public enum Excel_HorizontalAlignment { Right = HorizontalAlignment.Right, Left = HorizontalAlignment.Left, Center = HorizontalAlignment.Center };
+
+    private IWorkbook workbook;
+    private ISheet sheet;
+    private IDataFormat wbFormat;
+
+    public Excel2()
     {
+    }
 
-        public enum Excel_HorizontalAlignment : int
+    public void init(Excel_Type type)
+    {
+        NkCoreClass.Log_STATIC(string.Format("[Excel] init: {0}", type));
+        if (type == Excel_Type.XLS)
         {
-            Left = 1,
-            Center = 2,
-            Right = 3,
+            this.workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
         }
-
-        NPOI.HSSF.UserModel.HSSFWorkbook workbook;
-        NPOI.SS.UserModel.ISheet sheet;
-        NPOI.SS.UserModel.IDataFormat wbFormat;
-
-        public Excel2()
+        else
         {
-            workbook = new HSSFWorkbook();
-            wbFormat = workbook.CreateDataFormat();
+            this.workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
         }
+        this.wbFormat = this.workbook.CreateDataFormat();
+    }
 
-        public void Load(string filePath)
+    public void Load(string filePath)
+    {
+        System.IO.FileStream f = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+        if (System.IO.Path.GetExtension(filePath) == ".xls")
         {
-            FileStream file = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-            workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(file);
-            file.Close();
-            wbFormat = workbook.CreateDataFormat();
-            sheet = workbook.GetSheetAt(0);
+            this.workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(f);
         }
-
-        public void SelectSheet(int index, string name = null)
+        else
         {
-            while (workbook.NumberOfSheets < index)
-            {
-                if (!string.IsNullOrEmpty(name) && workbook.NumberOfSheets == index - 1)
-                {
-                    workbook.CreateSheet(name);
-                }
-                else
-                {
-                    workbook.CreateSheet("Sheet" + (workbook.NumberOfSheets + 1));
-                }
-            }
-            sheet = workbook.GetSheetAt(index - 1);
+            this.workbook = new NPOI.XSSF.UserModel.XSSFWorkbook(f);
         }
+        f.Close();
+        this.wbFormat = this.workbook.CreateDataFormat();
+        this.sheet = this.workbook.GetSheetAt(0);
+    }
 
-        public void AddSheet(string name)
+    public void SelectSheet(int index, string name = "")
+    {
+        while (this.workbook.NumberOfSheets < index)
         {
-            sheet = workbook.CreateSheet(name);
-        }
-
-        #region Styles
-
-        public int CreateStyle(int fontSize = -1, bool fontBold = false, bool fontItalic = false,
-            Excel_HorizontalAlignment horizontalAlignment = default(Excel_HorizontalAlignment), string format = null)
-        {
-            int globalId;
-            NPOI.SS.UserModel.ICellStyle _cellstyle = workbook.CreateCellStyle();
-            if ((fontSize > 0 || fontBold || fontItalic))
+            if (string.IsNullOrEmpty(name) || this.workbook.NumberOfSheets < index - 1)
             {
-                int fontId = CreateFont(fontSize, fontBold, fontItalic, false);
-                _cellstyle.SetFont(workbook.GetFontAt(Convert.ToInt16(fontId)));
+                this.workbook.CreateSheet("Sheet" + (this.workbook.NumberOfSheets + 1));
             }
-            if (((HorizontalAlignment)horizontalAlignment != HorizontalAlignment.General))
+            else
             {
-                _cellstyle.Alignment = (HorizontalAlignment)horizontalAlignment;
-            }
-            if ((format != null))
-            {
-                _cellstyle.DataFormat = wbFormat.GetFormat(format);
-            }
-            globalId = _cellstyle.Index;
-            return globalId;
-        }
-
-        public int CreateFont(int size = -1, bool bold = false, bool italic = false, bool underline = false)
-        {
-            int globalId;
-            NPOI.SS.UserModel.IFont _font = workbook.CreateFont();
-            if ((size > 0))
-            {
-                _font.FontHeightInPoints = Convert.ToInt16(size);
-            }
-
-            if (bold == true)
-            {
-                _font.Boldweight = (short)NPOI.SS.UserModel.FontBoldWeight.Bold;
-            }
-            _font.IsItalic = italic;
-            if ((underline == true))
-            {
-                _font.Underline = NPOI.SS.UserModel.FontUnderlineType.Single;
-            }
-
-            globalId = _font.Index;
-            return globalId;
-        }
-
-        public void ApplyFont(int row, int column, int start, int lenght, int fontId)
-        {
-            row = row - 1;
-            column = column - 1;
-            start = start - 1;
-            NPOI.SS.UserModel.ICell zCell = getCell(row, column);
-            NPOI.SS.UserModel.IRichTextString strVal = zCell.RichStringCellValue;
-            strVal.ApplyFont((int)(start), (int)(start + lenght), (short)fontId);
-        }
-
-        #region Styles
-
-        private NPOI.SS.UserModel.ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
-        {
-            NPOI.SS.UserModel.ICellStyle style;
-            NPOI.SS.UserModel.ICellStyle _cellstyle = workbook.CreateCellStyle();
-            _cellstyle.CloneStyleFrom(getCell(row, column).CellStyle);
-
-            if ((top))
-            {
-                _cellstyle.BorderTop = BorderStyle.Thin;
-            }
-            if ((bottom))
-            {
-                _cellstyle.BorderBottom = BorderStyle.Thin;
-            }
-            if ((left))
-            {
-                _cellstyle.BorderLeft = BorderStyle.Thin;
-            }
-            if ((right))
-            {
-                _cellstyle.BorderRight = BorderStyle.Thin;
-            }
-
-            style = _cellstyle;
-            return style;
-        }
-
-        #endregion
-
-        #region Cells
-
-        public string GetCellValue(int row, int column)
-        {
-            string strValue = (getCell(row - 1, column - 1)).ToString();
-            return strValue;
-        }
-
-        public void SetCellValue(int row, int column, string value, int styleId = -1)
-        {
-            SetCell(row - 1, column - 1, value, styleId);
-        }
-
-        public void SetCellValueNumeric(int row, int column, double value, int styleId = -1)
-        {
-            SetCell(row - 1, column - 1, value, styleId);
-        }
-
-        public void SetCellValueDate(int row, int column, DateTime value, int styleId = -1)
-        {
-            SetCell(row - 1, column - 1, value, styleId);
-        }
-
-        private void SetCell(int row, int column, object value, int styleId = -1)
-        {
-            NPOI.SS.UserModel.ICell zcell = getCell(row, column);
-            zcell.SetCellFormula(null);
-            if (value is DateTime)
-            {
-                zcell.SetCellValue((DateTime)value);
-            }
-            else if (value is double)
-            {
-                zcell.SetCellValue((double)value);
-            }
-            else if (value is string)
-            {
-                zcell.SetCellValue((string)value);
-            }
-            if (styleId != -1)
-            {
-                zcell.CellStyle = (workbook.GetCellStyleAt(Convert.ToInt16(styleId)));
+                this.workbook.CreateSheet(name);
             }
         }
+        this.sheet = this.workbook.GetSheetAt(index-1);
+    }
 
-        private NPOI.SS.UserModel.ICell getCell(int row, int column)
+    public void AddSheet(string name)
+    {
+        this.sheet = this.workbook.CreateSheet(name);
+    }
+
+    public void CloneSheet(int sheetNum, string newName)
+    {
+        this.sheet = this.workbook.CloneSheet(sheetNum);
+        this.workbook.SetSheetName(this.workbook.NumberOfSheets - 1, newName);
+    }
+
+    public short CreateStyle(short fontSize = -1, bool fontBold = false, bool fontItalic = false, Excel_HorizontalAlignment horizontalAlignment = Excel_HorizontalAlignment.Left, string format = null)
+    {
+        ICellStyle style = this.workbook.CreateCellStyle();
+        if (fontSize > 0 || fontBold || fontItalic)
         {
-            NPOI.SS.UserModel.ICell cellAt;
-            NPOI.SS.UserModel.IRow _row = sheet.GetRow(row);
-            if ((_row == null))
-            {
-                _row = sheet.CreateRow(row);
-            }
-            cellAt = _row.GetCell(column);
-            if ((cellAt == null))
-            {
-                cellAt = _row.CreateCell(column);
-            }
-            return cellAt;
+            short fontIndex = this.CreateFont(fontSize, fontBold, fontItalic);
+            style.SetFont(this.workbook.GetFontAt(fontIndex));
+        }
+        style.Alignment = (HorizontalAlignment)horizontalAlignment;
+        if (format != null)
+        {
+            style.DataFormat = this.wbFormat.GetFormat(format);
+        }
+        return style.Index;
+    }
+
+    public short CreateFont(double size = -1, bool bold = false, bool italic = false, bool underline = false)
+    {
+        IFont font = this.workbook.CreateFont();
+        if (size > 0)
+        {
+            font.FontHeightInPoints = size;
+        }
+        if (bold)
+        {
+            font.IsBold = true;
+        }
+        font.IsItalic = italic;
+        if (underline)
+        {
+            font.Underline = FontUnderlineType.Single;
+        }
+        return font.Index;
+    }
+
+    public void ApplyBoldUnderline(int row, int column, int start, int lenght)
+    {
+        row--;
+        column--;
+        start--;
+
+        ICell cell = this.getCell(row, column);
+        IFont xxx = this.workbook.GetFontAt(cell.CellStyle.FontIndex);
+        IRichTextString sss = cell.RichStringCellValue;
+        if (sss.NumFormattingRuns == 0)
+        {
+            sss.ApplyFont(xxx);
+        }        
+        short idx = this.CreateFont(xxx.FontHeightInPoints, true, false, true);
+        sss.ApplyFont(start, start + lenght, idx);
+    }
+
+    private ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
+    {
+        ICellStyle style = this.workbook.CreateCellStyle();
+        style.CloneStyleFrom(this.getCell(row, column).CellStyle);
+        if (top)
+        {
+            style.BorderTop = BorderStyle.Thin;
+        }
+        if (bottom)
+        {
+            style.BorderBottom = BorderStyle.Thin;
+        }
+        if (left)
+        {
+            style.BorderLeft = BorderStyle.Thin;
+        }
+        if (right)
+        {
+            style.BorderRight = BorderStyle.Thin;
+        }
+        return style;
+    }
+
+    public int GetLastRowNum(int index)
+    {
+        return this.workbook.GetSheetAt(index).LastRowNum;
+    }
+
+    public string GetCellValue(int row, int column)
+    {
+        ICell cell = this.getCell(row - 1, column - 1);
+        if (cell.CellType == CellType.Numeric)
+        {
+            return cell.NumericCellValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+        return cell.ToString();
+    }
+
+    public void SetCellValue(int row, int column, string value, short styleId = -1)
+    {
+        this.SetCell(row - 1, column - 1, value, styleId);
+    }
+
+    public void SetCellValueNumeric(int row, int column, double value, short styleId = -1)
+    {
+        this.SetCell(row - 1, column - 1, value, styleId);
+    }
+
+    public void SetCellValueDate(int row, int column, DateTime value, short styleId = -1)
+    {
+        this.SetCell(row - 1, column - 1, value, styleId);
+    }
+
+    private void SetCell(int row, int column, object value, short styleId = -1)
+    {
+        ICell cell = this.getCell(row, column);
+        cell.SetCellFormula(null);
+        if (value is DateTime) cell.SetCellValue((DateTime)value);
+        if (value is double) cell.SetCellValue((double)value);
+        if (value is string) cell.SetCellValue((string)value);
+        if (styleId!=-1) cell.CellStyle = this.workbook.GetCellStyleAt(styleId);
+    }
+
+    private ICell getCell(int row, int column)
+    {
+        IRow r = this.sheet.GetRow(row) ?? this.sheet.CreateRow(row);
+        ICell c = r.GetCell(column) ?? r.CreateCell(column);
+        return c;
+
+    }
+
+    private ICellStyle getColumnStyle(int index)
+    {
+        ICellStyle result = this.sheet.GetColumnStyle(index);
+        if (result==null)
+        {
+            result = this.workbook.CreateCellStyle();
+        }
+        return result;
+    }
+
+    public void SetColumnWidth(int columnIndex, int width)
+    {
+        this.sheet.SetColumnWidth(columnIndex-1, width * 256);
+    }
+
+    public void SetColumnWidthRange(string range, int width)
+    {
+        var cellRange = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
+        for (int i = cellRange.FirstColumn; i <= cellRange.LastColumn; i++)
+        {
+            this.sheet.SetColumnWidth(i, width * 256);
+        }
+    }
+
+    public void MergeCells(string range)
+    {
+        var cellRange = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
+        this.sheet.AddMergedRegionUnsafe(cellRange);
+        ICellStyle style = this.workbook.CreateCellStyle();
+        style.CloneStyleFrom(this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle);
+        this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle = style;
+        style.Alignment = HorizontalAlignment.Center;
+        style.VerticalAlignment = VerticalAlignment.Center;
+        style.WrapText = true;
+    }
+
+    public void AddBorder(string range)
+    {
+        var cellRange = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
+        this.getCell(cellRange.FirstRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, cellRange.FirstColumn, true, false, true, false);
+        this.getCell(cellRange.FirstRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, cellRange.LastColumn, true, false, false, true);
+        for (int i = cellRange.FirstColumn + 1; i <= cellRange.LastColumn - 1; i++)
+        {
+            this.getCell(cellRange.FirstRow, i).CellStyle = this.CreateBorderStyle(cellRange.FirstRow, i, true, false, false, false);
         }
 
-        private NPOI.SS.UserModel.ICellStyle getColumnStyle(int index)
+        for (int i = cellRange.FirstRow + 1; i <= cellRange.LastRow - 1; i++)
         {
-            NPOI.SS.UserModel.ICellStyle style = sheet.GetColumnStyle(index);
-            if ((style == null))
-            {
-                style = workbook.CreateCellStyle();
-            }
-            return style;
+            this.getCell(i, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(i, cellRange.FirstColumn, false, false, true, false);
+        }
+        for (int i = cellRange.FirstRow + 1; i <= cellRange.LastRow - 1; i++)
+        {
+            this.getCell(i, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(i, cellRange.LastColumn, false, false, false, true);
         }
 
-        #endregion
-
-        #region Col&Row
-
-        public void SetColumnWidth(int columnIndex, int width)
+        this.getCell(cellRange.LastRow, cellRange.FirstColumn).CellStyle = this.CreateBorderStyle(cellRange.LastRow, cellRange.FirstColumn, false, true, true, false);
+        this.getCell(cellRange.LastRow, cellRange.LastColumn).CellStyle = this.CreateBorderStyle(cellRange.LastRow, cellRange.LastColumn, false, true, false, true);
+        for (int i = cellRange.FirstColumn + 1; i <= cellRange.LastColumn - 1; i++)
         {
-            sheet.SetColumnWidth(columnIndex - 1, width * 256);
+            this.getCell(cellRange.LastRow, i).CellStyle = this.CreateBorderStyle(cellRange.LastRow, i, false, true, false, false);
         }
+    }
 
-        public void SetColumnWidthRange(string range, int width)
+    public bool SaveAs(string filePath)
+    {
+        NkCoreClass.Log_STATIC("[Excel] SaveAs: " + filePath);
+        try
         {
-            NPOI.SS.Util.CellRangeAddress _range = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
-            int index;
-            int lastColumn = _range.LastColumn;
-            index = _range.FirstColumn;
-            while (index <= lastColumn)
+            System.IO.FileStream fileout = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+            if (this.workbook is NPOI.HSSF.UserModel.HSSFWorkbook)
             {
-                sheet.SetColumnWidth(index, width * 256);
-                index++;
+                (this.workbook as NPOI.HSSF.UserModel.HSSFWorkbook).ForceFormulaRecalculation = true;
             }
+            this.workbook.Write(fileout,false);
+            fileout.Close();
+            return true;
         }
-        #endregion
-
-        #region Cell Range Tasks
-
-        public void MergeCells(string range)
+        catch(Exception ex)
         {
-            NPOI.SS.Util.CellRangeAddress region = NPOI.SS.Util.CellRangeAddress.ValueOf(range); //D8:G8"
-            sheet.AddMergedRegion(region);
-            NPOI.SS.UserModel.ICellStyle style = workbook.CreateCellStyle();
-            style.CloneStyleFrom(getCell(region.FirstRow, region.FirstColumn).CellStyle);
-            getCell(region.FirstRow, region.FirstColumn).CellStyle = style;
-            style.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
-            style.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
-            style.WrapText = true;
+            NkCoreClass.Log_STATIC("[Excel] Exception: " + ex.Message);
+            System.Windows.Forms.MessageBox.Show(ex.Message);
+            return false;
         }
-
-        public void AddBorder(string range)
-        {
-            NPOI.SS.Util.CellRangeAddress address = NPOI.SS.Util.CellRangeAddress.ValueOf(range);
-
-            getCell(address.FirstRow, address.FirstColumn).CellStyle = CreateBorderStyle(address.FirstRow, address.FirstColumn, top: true, left: true);
-            getCell(address.FirstRow, address.LastColumn).CellStyle = CreateBorderStyle(address.FirstRow, address.LastColumn, top: true, right: true);
-
-            for (int i = address.FirstColumn + 1; i <= (address.LastColumn - 1); i++)
-            {
-                getCell(address.FirstRow, i).CellStyle = CreateBorderStyle(address.FirstRow, i, top: true);
-            }
-            for (int i = address.FirstRow + 1; i <= (address.LastRow - 1); i++)
-            {
-                getCell(i, address.FirstColumn).CellStyle = CreateBorderStyle(i, address.FirstColumn, left: true);
-            }
-            for (int i = address.FirstRow + 1; i <= (address.LastRow - 1); i++)
-            {
-                getCell(i, address.LastColumn).CellStyle = CreateBorderStyle(i, address.LastColumn, right: true);
-            }
-            getCell(address.LastRow, address.FirstColumn).CellStyle = CreateBorderStyle(address.LastRow, address.FirstColumn, bottom: true, left: true);
-            getCell(address.LastRow, address.LastColumn).CellStyle = CreateBorderStyle(address.LastRow, address.LastColumn, bottom: true, right: true);
-            for (int i = address.FirstColumn + 1; i <= (address.LastColumn - 1); i++)
-            {
-                getCell(address.LastRow, i).CellStyle = CreateBorderStyle(address.LastRow, i, bottom: true);
-            }
-        }
-        #endregion
-
-        public void SaveAs(String filePath)
-        {
-            FileStream file = new FileStream(filePath + ".xls", FileMode.Create);
-            workbook.ForceFormulaRecalculation = true;
-            workbook.Write(file);
-            file.Close();
-        }
-        #endregion
-
     }
 }
