@@ -117,14 +117,14 @@ public class Excel2
         start--;
 
         ICell cell = this.getCell(row, column);
-        IFont xxx = this.workbook.GetFontAt(cell.CellStyle.FontIndex);
-        IRichTextString sss = cell.RichStringCellValue;
-        if (sss.NumFormattingRuns == 0)
+        IFont font = this.workbook.GetFontAt(cell.CellStyle.FontIndex);
+        IRichTextString text = cell.RichStringCellValue;
+        if (text.NumFormattingRuns == 0)
         {
-            sss.ApplyFont(xxx);
+            text.ApplyFont(font);
         }        
-        short idx = this.CreateFont(xxx.FontHeightInPoints, true, false, true);
-        sss.ApplyFont(start, start + lenght, idx);
+        short fontIndex = this.CreateFont(font.FontHeightInPoints, true, false, true);
+        text.ApplyFont(start, start + lenght, fontIndex);
     }
 
     private ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
@@ -193,8 +193,7 @@ public class Excel2
     private ICell getCell(int row, int column)
     {
         IRow r = this.sheet.GetRow(row) ?? this.sheet.CreateRow(row);
-        ICell c = r.GetCell(column) ?? r.CreateCell(column);
-        return c;
+        return r.GetCell(column) ?? r.CreateCell(column);
 
     }
 

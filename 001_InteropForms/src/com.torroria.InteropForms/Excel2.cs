@@ -70,7 +70,6 @@ namespace com.torroria.InteropForms
         public int CreateStyle(int fontSize = -1, bool fontBold = false, bool fontItalic = false,
             Excel_HorizontalAlignment horizontalAlignment = default(Excel_HorizontalAlignment), string format = null)
         {
-            int globalId;
             NPOI.SS.UserModel.ICellStyle _cellstyle = workbook.CreateCellStyle();
             if ((fontSize > 0 || fontBold || fontItalic))
             {
@@ -85,13 +84,11 @@ namespace com.torroria.InteropForms
             {
                 _cellstyle.DataFormat = wbFormat.GetFormat(format);
             }
-            globalId = _cellstyle.Index;
-            return globalId;
+            return _cellstyle.Index;
         }
 
         public int CreateFont(int size = -1, bool bold = false, bool italic = false, bool underline = false)
         {
-            int globalId;
             NPOI.SS.UserModel.IFont _font = workbook.CreateFont();
             if ((size > 0))
             {
@@ -108,8 +105,7 @@ namespace com.torroria.InteropForms
                 _font.Underline = NPOI.SS.UserModel.FontUnderlineType.Single;
             }
 
-            globalId = _font.Index;
-            return globalId;
+            return _font.Index;
         }
 
         public void ApplyFont(int row, int column, int start, int lenght, int fontId)
@@ -117,16 +113,13 @@ namespace com.torroria.InteropForms
             row = row - 1;
             column = column - 1;
             start = start - 1;
-            NPOI.SS.UserModel.ICell zCell = getCell(row, column);
-            NPOI.SS.UserModel.IRichTextString strVal = zCell.RichStringCellValue;
-            strVal.ApplyFont((int)(start), (int)(start + lenght), (short)fontId);
+            NPOI.SS.UserModel.ICell cell = getCell(row, column);
+            NPOI.SS.UserModel.IRichTextString strVal = cell.RichStringCellValue;
+            strVal.ApplyFont(start, start + lenght, (short)fontId);
         }
-
-        #region Styles
 
         private NPOI.SS.UserModel.ICellStyle CreateBorderStyle(int row, int column, bool top = false, bool bottom = false, bool left = false, bool right = false)
         {
-            NPOI.SS.UserModel.ICellStyle style;
             NPOI.SS.UserModel.ICellStyle _cellstyle = workbook.CreateCellStyle();
             _cellstyle.CloneStyleFrom(getCell(row, column).CellStyle);
 
@@ -147,8 +140,7 @@ namespace com.torroria.InteropForms
                 _cellstyle.BorderRight = BorderStyle.Thin;
             }
 
-            style = _cellstyle;
-            return style;
+            return _cellstyle;
         }
 
         #endregion
@@ -157,8 +149,7 @@ namespace com.torroria.InteropForms
 
         public string GetCellValue(int row, int column)
         {
-            string strValue = (getCell(row - 1, column - 1)).ToString();
-            return strValue;
+            return getCell(row - 1, column - 1).ToString();
         }
 
         public void SetCellValue(int row, int column, string value, int styleId = -1)
@@ -178,23 +169,23 @@ namespace com.torroria.InteropForms
 
         private void SetCell(int row, int column, object value, int styleId = -1)
         {
-            NPOI.SS.UserModel.ICell zcell = getCell(row, column);
-            zcell.SetCellFormula(null);
+            NPOI.SS.UserModel.ICell cell = getCell(row, column);
+            cell.SetCellFormula(null);
             if (value is DateTime)
             {
-                zcell.SetCellValue((DateTime)value);
+                cell.SetCellValue((DateTime)value);
             }
             else if (value is double)
             {
-                zcell.SetCellValue((double)value);
+                cell.SetCellValue((double)value);
             }
             else if (value is string)
             {
-                zcell.SetCellValue((string)value);
+                cell.SetCellValue((string)value);
             }
             if (styleId != -1)
             {
-                zcell.CellStyle = (workbook.GetCellStyleAt(Convert.ToInt16(styleId)));
+                cell.CellStyle = workbook.GetCellStyleAt(styleId);
             }
         }
 
@@ -296,7 +287,6 @@ namespace com.torroria.InteropForms
             workbook.Write(file);
             file.Close();
         }
-        #endregion
 
     }
 }
