@@ -23,17 +23,17 @@ public class cSettings
 
     public void setSubPath(string leaf1, string leaf2 = null, string leaf3 = null, string leaf4 = null)
     {
-        Newtonsoft.Json.Linq.JContainer d = this.dic;
-        foreach (var i in (new string[] { leaf1, leaf2, leaf3, leaf4 }).Where(leaf => leaf != null))
+        Newtonsoft.Json.Linq.JContainer node = this.dic;
+        foreach (var leaf in (new string[] { leaf1, leaf2, leaf3, leaf4 }).Where(leaf => leaf != null))
         {
-            dynamic x = (d is Newtonsoft.Json.Linq.JArray) ? (object)int.Parse(i) : i;
-            if (d[x] == null)
+            dynamic key = (node is Newtonsoft.Json.Linq.JArray) ? (object)int.Parse(leaf) : leaf;
+            if (node[key] == null)
             {
-                d[x] = new Newtonsoft.Json.Linq.JObject();
+                node[key] = new Newtonsoft.Json.Linq.JObject();
             }
-            d = (Newtonsoft.Json.Linq.JContainer)d[x];
+            node = (Newtonsoft.Json.Linq.JContainer)node[key];
         }
-        this.dic = (Newtonsoft.Json.Linq.JObject)d;
+        this.dic = (Newtonsoft.Json.Linq.JObject)node;
     }
 
     public void resetSubPath()
@@ -176,8 +176,7 @@ public class cSettings
     private double toUnixTime(DateTime d)
     {
         // Unix timestamp is seconds past epoch
-        TimeSpan t = d - Epoch;
-        return t.TotalSeconds;
+        return (d - Epoch).TotalSeconds;
     }
     private DateTime fromUnixTime(double d)
     {
