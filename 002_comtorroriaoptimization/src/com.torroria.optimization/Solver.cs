@@ -109,7 +109,7 @@ namespace com.torroria.optimization
         public static SolucaoMulti Solve(ProblemaMulti problema, PrecosLista prices)
         {
             Model multi = new Model();
-            List<Expression> objetives = new List<Expression>();
+            List<Expression> objectives = new List<Expression>();
             foreach (Problema problema1 in problema.Problemas)
             {
                 Model model = GetModel(problema1, prices);
@@ -136,12 +136,12 @@ namespace com.torroria.optimization
                     multi.AddConstraint(constraintExtra);
                 }
 
-                objetives.Add(model.GetObjective("obj").Expression);
+                objectives.Add(model.GetObjective("obj").Expression);
                 problema1.Precos = prices;
             }
 
             multi.AddObjective(
-                new Objective(Expression.Sum(objetives), "", ObjectiveSense.Minimize), "obj");
+                new Objective(Expression.Sum(objectives), "", ObjectiveSense.Minimize), "obj");
 
             IEnumerable<VariableMateriaPrima> vars =
                 multi.Variables.Select(v => (VariableMateriaPrima)v);
@@ -200,12 +200,10 @@ namespace com.torroria.optimization
 
         public static BatchSolucoes Solve(BatchProblemas batch)
         {
-            BatchSolucoes result = new BatchSolucoes
+            return new BatchSolucoes
             {
                 Solucoes = batch.Problemas.Select(p => Solve(p, null, false)).ToList()
             };
-
-            return result;
         }
 
         private static Solucao ProcessSolution(IntPtr lp, Dictionary<string, ConstraintInfo> constraintsSources,
@@ -243,32 +241,32 @@ namespace com.torroria.optimization
             lpsolve.get_variables(lp, vars);
             OutRound(vars);
             solution.Quantidade = vars.Where((v, i) => model.GetVariable(lpsolve.get_col_name(lp, i + 1)) is VariableMateriaPrima).Sum();
-            double[] sentivities = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp) + 1];
-            lpsolve.get_dual_solution(lp, sentivities);
+            double[] sensitivities = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp) + 1];
+            lpsolve.get_dual_solution(lp, sensitivities);
 
-            double[] contraints = new double[lpsolve.get_Nrows(lp)];
-            lpsolve.get_constraints(lp, contraints);
+            double[] constraints = new double[lpsolve.get_Nrows(lp)];
+            lpsolve.get_constraints(lp, constraints);
 
             double[] dualValues = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp)];
-            double[] dualFromvalues = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp)];
+            double[] dualFromValues = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp)];
             double[] dualTillValues = new double[lpsolve.get_Ncolumns(lp) + lpsolve.get_Nrows(lp)];
-            lpsolve.get_sensitivity_rhs(lp, dualValues, dualFromvalues, dualTillValues);
+            lpsolve.get_sensitivity_rhs(lp, dualValues, dualFromValues, dualTillValues);
             OutRound(dualValues);
-            OutRound(dualFromvalues);
+            OutRound(dualFromValues);
             OutRound(dualTillValues);
 
-            OutRound(contraints);
+            OutRound(constraints);
 
-            for (int i = 1; i <= contraints.Length; i++)
+            for (int i = 1; i <= constraints.Length; i++)
             {
                 string name = lpsolve.get_row_name(lp, i);
                 LpSensitivity lpSens = new LpSensitivity()
                 {
                     Name = name,
                     DualValue = dualValues[i - 1],
-                    From = dualFromvalues[i - 1],
+                    From = dualFromValues[i - 1],
                     Till = dualTillValues[i - 1],
-                    Result = contraints[i - 1],
+                    Result = constraints[i - 1],
                     Info = constraintsSources[name]
                 };
                 if (lpSens.Info.Restricao is Restricao)
@@ -281,12 +279,12 @@ namespace com.torroria.optimization
                 solution.Sensibilidades.Add(lpSens);
             }
 
-            double[] varFromvalues = new double[lpsolve.get_Ncolumns(lp) + 1];
+            double[] varFromValues = new double[lpsolve.get_Ncolumns(lp) + 1];
             double[] varTillValues = new double[lpsolve.get_Ncolumns(lp) + 1];
             double[] varResult = new double[lpsolve.get_Ncolumns(lp) + 1];
             double[] varObjFn = new double[lpsolve.get_Ncolumns(lp) + 1];
-            lpsolve.get_sensitivity_objex(lp, varFromvalues, varTillValues, varResult, varObjFn);
-            OutRound(varFromvalues);
+            lpsolve.get_sensitivity_objex(lp, varFromValues, varTillValues, varResult, varObjFn);
+            OutRound(varFromValues);
             OutRound(varTillValues);
             OutRound(varResult);
             OutRound(varObjFn);
@@ -298,29 +296,29 @@ namespace com.torroria.optimization
 
                 switch (variable)
                 {
-                    case VariableMateriaPrima var:
+                    case VariableMateriaPrima variableMateriaPrima:
                     {
                         LpVariable lpVar = new LpVariable
                         {
                             Name = name,
-                            MateriaPrima = var.MateriaPrima,
+                            MateriaPrima = variableMateriaPrima.MateriaPrima,
                             Value = vars[i - 1],
-                            From = varFromvalues[i - 1],
+                            From = varFromValues[i - 1],
                             Till = varTillValues[i - 1],
                             FromValue = varResult[i - 1],
                             LowerBound = lpsolve.get_lowbo(lp, i),
                             UpperBound = lpsolve.get_upbo(lp, i),
                             ObjCoef = model.Objectives.First().Expression.Terms
                                 .First(t => t.Variable == variable).Factor,
-                            Oferta = var.Oferta,
-                            Problema = var.Problema,
+                            Oferta = variableMateriaPrima.Oferta,
+                            Problema = variableMateriaPrima.Problema,
                             Dual = new LpSensitivity
                             {
                                 Name = name,
-                                DualValue = dualValues[contraints.Length + i - 1],
-                                From = dualFromvalues[contraints.Length + i - 1],
-                                Till = dualTillValues[contraints.Length + i - 1],
-                                Info = new ConstraintInfo(var.Oferta, var.Problema),
+                                DualValue = dualValues[constraints.Length + i - 1],
+                                From = dualFromValues[constraints.Length + i - 1],
+                                Till = dualTillValues[constraints.Length + i - 1],
+                                Info = new ConstraintInfo(variableMateriaPrima.Oferta, variableMateriaPrima.Problema),
                                 Result = vars[i - 1]
                             }
                         };
@@ -328,12 +326,12 @@ namespace com.torroria.optimization
                         solution.Sensibilidades.Add(lpVar.Dual);
                         break;
                     }
-                    case VariableExtra vExtra: {
+                    case VariableExtra variableExtra: {
                         double v = vars[i - 1];
                         if (variable.Name.StartsWith("relax_ub"))
                             v *= -1;
                         if (v != 0)
-                            solution.Sensibilidades.Find(sens => sens.Info == vExtra.Extra).Relax = v;
+                            solution.Sensibilidades.Find(sens => sens.Info == variableExtra.Extra).Relax = v;
                         break;
                     }
                 }
@@ -354,7 +352,7 @@ namespace com.torroria.optimization
                     data[mapVars[term.Variable] + 1] = term.Factor;
             }
 
-            return data.ToArray();
+            return data;
         }
 
         private static Model GetModel(Problema problema, PrecosLista prices)
@@ -365,11 +363,11 @@ namespace com.torroria.optimization
             Dictionary<MateriaPrima, VariableMateriaPrima> vars = ofertas.ToDictionary(
                 oferta => oferta.MateriaPrima,
                 oferta => new VariableMateriaPrima(oferta.MateriaPrima, oferta, problema));
-            Expression objetiveExp = Expression.Sum(ofertas.Select(oferta =>
+            Expression objectiveExp = Expression.Sum(ofertas.Select(oferta =>
                 UnitConverter.ConvertByName(prices[oferta.MateriaPrima], "Mass", "Kilogram",
                     prices.Unit) * vars[oferta.MateriaPrima]));
 
-            model.AddObjective(new Objective(objetiveExp, "", ObjectiveSense.Minimize), "obj");
+            model.AddObjective(new Objective(objectiveExp, "", ObjectiveSense.Minimize), "obj");
 
             if (problema.Lote > 0)
             {
