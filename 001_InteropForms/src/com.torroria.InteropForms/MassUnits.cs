@@ -5,8 +5,8 @@ namespace com.torroria.InteropForms
 {
     public enum MassUnit_VB6
     {
-        Kilogram = 8,
-        Tonne = 25,
-        Ounce = 18
+        Kilogram = (int)MassUnit.Kilogram,
+        Tonne = (int)MassUnit.Tonne,
+        Ounce = (int)MassUnit.Ounce
     }
 }
