@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using com.torroria.domain;
 using com.torroria.optimization;
@@ -88,6 +89,12 @@ namespace com.torroria.tests
             Assert.Equal(1000, Quantidade(solucao, this.soja), 6);
             // fibre per kg of the formula, not of the formula plus the relax amounts
             Assert.Equal(6, solucao.Sensibilidades.Single(s => s.Name == "NFB_ub").Result, 6);
+
+            // a range gives two rows with the same info: the lower row keeps its own relaxation
+            problema.Restricoes[0].Max = 60;
+            solucao = Solver.Solve(problema, relax: true);
+            Assert.Equal(5000, solucao.Sensibilidades.Single(s => s.Name == "NPB_lb").Relax, 6);
+            Assert.Equal(0, solucao.Sensibilidades.Single(s => s.Name == "NPB_ub").Relax);
         }
 
         [Fact]
@@ -152,6 +159,22 @@ namespace com.torroria.tests
 
             Exception e = Assert.Throws<Exception>(() => Solver.Solve(problema));
             Assert.Equal("Price list can't be empty", e.Message);
+        }
+
+        [Fact]
+        public void Solve_UnboundedProblemThrowsAndFreesItsModel()
+        {
+            Problema problema = this.Racao("1", 0);
+            problema.Lote = 0;
+            problema.Precos = new PrecosLista { Unit = "Tonne", Precos = { { "1", -200 } } };
+
+            GC.Collect();
+            long before = Process.GetCurrentProcess().WorkingSet64;
+            for (int i = 0; i < 2000; i++)
+                Assert.StartsWith("solution status is", Assert.Throws<Exception>(() => Solver.Solve(problema)).Message);
+            GC.Collect();
+            // each lp_solve model left behind holds about 170 KB
+            Assert.True(Process.GetCurrentProcess().WorkingSet64 - before < 150 << 20);
         }
 
         [Fact]

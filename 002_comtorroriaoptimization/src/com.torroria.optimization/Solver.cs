@@ -234,6 +234,7 @@ namespace com.torroria.optimization
                     solution.Status = Status.INACCURATE;
                     break;
                 default:
+                    lpsolve.delete_lp(lp);
                     throw new Exception($"solution status is {result}");
             }
 
@@ -331,7 +332,8 @@ namespace com.torroria.optimization
                         if (variable.Name.StartsWith("relax_ub"))
                             v *= -1;
                         if (v != 0)
-                            solution.Sensibilidades.Find(sens => sens.Info == variableExtra.Extra).Relax = v;
+                            solution.Sensibilidades.Find(sens => sens.Info == variableExtra.Extra &&
+                                !sens.Name.EndsWith(variable.Name.StartsWith("relax_ub") ? "_lb" : "_ub")).Relax = v;
                         break;
                     }
                 }
