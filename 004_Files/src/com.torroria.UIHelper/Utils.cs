@@ -18,6 +18,7 @@ namespace com.torroria.UIHelper
 
             try { p.Start(); }
             catch (Exception x) { MessageBox.Show(x.Message); }
+            finally { p.Dispose(); }
         }
         #endregion
     }
