@@ -99,6 +99,26 @@ namespace com.torroria.tests
         }
 
         [Fact]
+        public void Excel2_SaveAsThatFailsLeavesTheFileFree()
+        {
+            string file = Path.Combine(this.folder, "tabela.xlsx");
+            string during = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                // the error's message box is up: open the file for writing, then close the box
+                timer.Stop();
+                try { File.Open(file, FileMode.Open, FileAccess.Write).Close(); during = "free"; }
+                catch (IOException x) { during = x.Message; }
+                System.Windows.Forms.Application.OpenForms[0].Close();
+            };
+            timer.Start();
+
+            Assert.False(new Excel2().SaveAs(file)); // no workbook to write: init was not called
+            Assert.Equal("free", during);
+        }
+
+        [Fact]
         public void InteropFormsExcel2_SavesXlsAndLoadsItBack()
         {
             string file = Path.Combine(this.folder, "tabela");

@@ -265,13 +265,15 @@ public class Excel2
         NkCoreClass.Log_STATIC("[Excel] SaveAs: " + filePath);
         try
         {
-            System.IO.FileStream fileout = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
-            if (this.workbook is NPOI.HSSF.UserModel.HSSFWorkbook)
+            using (System.IO.FileStream fileout = new System.IO.FileStream(filePath, System.IO.FileMode.Create))
             {
-                (this.workbook as NPOI.HSSF.UserModel.HSSFWorkbook).ForceFormulaRecalculation = true;
+                if (this.workbook is NPOI.HSSF.UserModel.HSSFWorkbook)
+                {
+                    (this.workbook as NPOI.HSSF.UserModel.HSSFWorkbook).ForceFormulaRecalculation = true;
+                }
+                this.workbook.Write(fileout,false);
+                fileout.Close();
             }
-            this.workbook.Write(fileout,false);
-            fileout.Close();
             return true;
         }
         catch(Exception ex)

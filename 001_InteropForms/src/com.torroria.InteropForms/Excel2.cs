@@ -282,10 +282,12 @@ namespace com.torroria.InteropForms
 
         public void SaveAs(String filePath)
         {
-            FileStream file = new FileStream(filePath + ".xls", FileMode.Create);
-            workbook.ForceFormulaRecalculation = true;
-            workbook.Write(file);
-            file.Close();
+            using (FileStream file = new FileStream(filePath + ".xls", FileMode.Create))
+            {
+                workbook.ForceFormulaRecalculation = true;
+                workbook.Write(file);
+                file.Close();
+            }
         }
 
     }
