@@ -40,6 +40,7 @@ namespace com.torroria.InteropForms
 
         public void newPage()
         {
+            gfx?.Dispose();
             page = document.AddPage();
             gfx = XGraphics.FromPdfPage(page);
         }
